@@ -100,6 +100,8 @@ namespace Halal.Logger
             // configuration is needed.
             var theLogger = log.Logger as log4net.Repository.Hierarchy.Logger;
             theLogger.Level = log4net.Core.Level.All;
+            // log4net drops every event of a repository that is not marked configured.
+            theLogger.Repository.Configured = true;
 
             IAppender appender = GetAppender();
             theLogger.AddAppender(appender);

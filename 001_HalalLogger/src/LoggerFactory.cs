@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 
 namespace Halal.Logger
 {
@@ -11,9 +12,9 @@ namespace Halal.Logger
 
         public static ILogger CreateExceptionLogger()
         {
-            // The backslash makes "Exceptions" a subfolder under the dated folder, with the minute
+            // Path.Combine makes "Exceptions" a subfolder under the dated folder, with the minute
             // in the file name.
-            return new Log4NetLogger($@"Exceptions\{DateTime.UtcNow:HH-mm}");
+            return new Log4NetLogger(Path.Combine("Exceptions", $"{DateTime.UtcNow:HH-mm}"));
         }
     }
 }

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Decision taken on an issued certificate; only Approve keeps it in force, the other three end

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
     
     /// <summary>
     /// Why a certificate was withdrawn, suspended or cancelled; values are stored as numbers, so

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
     public enum HalalLogoConsumerAction
     {
         /// <summary>

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
     /// <summary>
     /// Staff step on a halal logo request; None with empty labels means no staff step is open.
     /// </summary>

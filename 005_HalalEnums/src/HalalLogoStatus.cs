@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Outcome of a halal logo request; Pending is 0, so an unset value reads as Pending.

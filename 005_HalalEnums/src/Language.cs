@@ -1,7 +1,6 @@
 namespace Halal.Enums
 {
 
-    using Halal.Utilities;
 
     /// <summary>
     /// Arabic is 0, so an unset language falls back to Arabic.

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
     /// <summary>
     /// Admin modules used to group permissions; numbering starts at 1, so 0 matches no module.
     /// </summary>

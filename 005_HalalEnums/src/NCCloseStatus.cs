@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
     /// <summary>
     /// Closing state of a non-conformity; Closed is 0, so an unset value reads as Closed, not
     /// pending.

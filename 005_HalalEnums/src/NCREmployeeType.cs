@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Role of the audit team member who raised a non-conformity.

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Review outcome of submitted non-conformities; Pending is 0, so an unset value reads as

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Kind of certification request; starts at 1, so 0 is not a valid nature.

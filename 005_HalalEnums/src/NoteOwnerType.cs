@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Which kind of record a note belongs to; the number, not the name, is stored with the note.

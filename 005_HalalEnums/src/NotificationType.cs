@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Notification kinds; values are fixed numbers, so append new kinds at the end.

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Screens for access control; starts at 1, and the numbers overlap ModuleEnum but mean

@@ -1,4 +1,3 @@
-using Halal.Utilities;
 
 namespace Halal.Enums
 {

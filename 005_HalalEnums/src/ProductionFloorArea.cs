@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Floor area bands; 0 to 3 are in feet, 4 to 7 in metres, so pick one set per client.

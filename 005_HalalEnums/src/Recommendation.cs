@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Recommendation for a request; Other covers cases that are neither approve nor decline.

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
     /// <summary>
     /// Kind of regular shipment certificate; starts at 1, so 0 is not a valid type.
     /// </summary>

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
     /// <summary>
     /// Committee verdict; PostPone defers the decision without approving or declining.
     /// </summary>

@@ -1,6 +1,5 @@
 namespace Halal.Enums
 {
-    using Halal.Utilities;
 
     /// <summary>
     /// Tracks a client's cancellation request; NoRequest is 0 and has an empty label.

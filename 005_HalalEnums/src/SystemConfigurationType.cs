@@ -4,7 +4,7 @@ namespace Halal.Enums
 {
     /// <summary>
     /// These are setting keys with no labels. Their implicit values run from RegularApplicationFee
-    /// = 0 to ConformityDeclarationAr = 24, so inserting a key shifts every key after it.
+    /// = 0 to LORRERIACertificateTemp = 40, so inserting a key shifts every key after it.
     /// </summary>
     public enum SystemConfigurationType
     {
@@ -36,6 +36,22 @@ namespace Halal.Enums
         CertificationClients,
         ConformityDeclarationEn,
         ConformityDeclarationAr,
+        SupportTelephone,
+        SalesCRM1,
+        SalesCRM2,
+        ProcurementCRM,
+        CertificateDuration,
+        CertificateReminder,
+        RequestExpiryOver,
+        CertDeleteBefore,
+        Manager,
+        FieldUpdateLock,
+        TimerDuration,
+        ProductCorrectionTime,
+        CustomerAnnualCharge,
+        ConsultationCharge,
+        HalalPreviewUrl,
+        LORRERIACertificateTemp,
 
 
     }

@@ -1,0 +1,9 @@
+using System;
+
+namespace Halal.Helper
+{
+    public class DateTimeHelper
+    {
+        public static DateTime Now => DateTime.Now;
+    }
+}

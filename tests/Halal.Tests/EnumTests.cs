@@ -1,0 +1,69 @@
+using System;
+using Halal.Enums;
+using Halal.Helpers;
+using Microsoft.AspNetCore.Http;
+using Xunit;
+
+namespace Halal.Tests
+{
+    /// <summary>
+    /// Sets the current request as the web host does, and clears it after each test.
+    /// </summary>
+    public class EnumTests : IDisposable
+    {
+        private static void SetRequest(string language)
+        {
+            var context = new DefaultHttpContext();
+            if (language != null)
+            {
+                context.Request.Headers["Language"] = language;
+            }
+            new HttpContextAccessor().HttpContext = context;
+        }
+
+        public void Dispose() => new HttpContextAccessor().HttpContext = null;
+
+        [Fact]
+        public void DescriptionFollowsTheLanguageAndFallsBack()
+        {
+            Assert.Equal("تدقيق", DescriptionAnnotation.GetDescription(DivisionEnum.Audit, Language.Arabic));
+            Assert.Equal("Audit", DescriptionAnnotation.GetDescription(DivisionEnum.Audit, Language.English));
+            Assert.Equal("Step 0", DescriptionAnnotation.GetDescription(AuditReportSection.Section0, Language.Arabic));
+            Assert.Equal("None", DescriptionAnnotation.GetDescription(AppealConsumerAction.None, Language.English));
+            Assert.Equal("42", DescriptionAnnotation.GetDescription((DivisionEnum)42, Language.English));
+            Assert.Equal("", DescriptionAnnotation.GetDescription(null, Language.English));
+        }
+
+        [Fact]
+        public void DescriptionTakesTheLanguageFromTheRequestHeader()
+        {
+            SetRequest("ar");
+            Assert.Equal("لجنة القرار", DescriptionAnnotation.GetDescription(DivisionEnum.DecisionCommittee));
+        }
+
+        [Theory]
+        [InlineData("AR", Language.Arabic)]
+        [InlineData("en", Language.English)]
+        [InlineData(null, Language.English)]
+        public void CurrentLanguageIsArabicOnlyForTheArHeader(string header, Language expected)
+        {
+            SetRequest(header);
+            Assert.Equal(expected, LanguageHelper.GetCurrentLanguage());
+        }
+
+        [Fact]
+        public void CurrentLanguageIsEnglishWithoutARequest()
+        {
+            Assert.Equal(Language.English, LanguageHelper.GetCurrentLanguage());
+        }
+
+        [Fact]
+        public void DivisionActionsAreReadFromTheMember()
+        {
+            Assert.Equal(new[] { StaffRequiredAction.None, StaffRequiredAction.ReviewRequest, StaffRequiredAction.ApproveRequest },
+                DivisionAttribute.GetActions(DivisionEnum.DecisionCommittee));
+            Assert.Empty(DivisionAttribute.GetActions((DivisionEnum)42));
+            Assert.Empty(DivisionAttribute.GetActions(null));
+        }
+    }
+}
