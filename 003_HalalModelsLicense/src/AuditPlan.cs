@@ -68,9 +68,9 @@ namespace Halal.Models.License
         public virtual IEnumerable<AuditorEmployee> LeadAuditors => Employees?.Where(e => e.Type == AuditorEmployeeType.LeadAuditor);
 
         [NotMapped]
-        public virtual IEnumerable<AuditorEmployee> TeamMembers => Employees?.Where(e => e.Type == AuditorEmployeeType.Auditor);
+        public virtual IEnumerable<AuditorEmployee> TeamMembers => Employees?.Where(e => e.Type == AuditorEmployeeType.TeamMember);
 
         [NotMapped]
-        public virtual IEnumerable<AuditorEmployee> AffairsExperts => Employees?.Where(e => e.Type == AuditorEmployeeType.Consultant);
+        public virtual IEnumerable<AuditorEmployee> AffairsExperts => Employees?.Where(e => e.Type == AuditorEmployeeType.AffairsExpert);
     }
 }

@@ -40,19 +40,13 @@ namespace Halal.Models.License
         public virtual IEnumerable<NCREmployee> TechnicalAuditors =>
             Employees.Where(e => !e.Employee.IsDeleted && e.Type == NCREmployeeType.TechnicalAuditor && e.EmployeeID > 0);
 
-        /// <summary>
-        /// AffairsExperts maps to the Consultant type.
-        /// </summary>
         [NotMapped]
         public virtual IEnumerable<NCREmployee> AffairsExperts =>
-            Employees.Where(e => !e.Employee.IsDeleted && e.Type == NCREmployeeType.Consultant && e.EmployeeID > 0);
+            Employees.Where(e => !e.Employee.IsDeleted && e.Type == NCREmployeeType.AffairsExpert && e.EmployeeID > 0);
 
-        /// <summary>
-        /// TechnicalExperts maps to the TechnicalConsultant type.
-        /// </summary>
         [NotMapped]
         public virtual IEnumerable<NCREmployee> TechnicalExperts =>
-            Employees.Where(e => !e.Employee.IsDeleted && e.Type == NCREmployeeType.TechnicalConsultant && e.EmployeeID > 0);
+            Employees.Where(e => !e.Employee.IsDeleted && e.Type == NCREmployeeType.TechnicalExpert && e.EmployeeID > 0);
 
     }
 

@@ -93,7 +93,7 @@ namespace Halal.Models.License
         /// <summary>
         /// What is the condition of the request, started?, in progress?, completed?...
         /// </summary>
-        public StepNumber StepNumber { get; set; } = StepNumber.ApplicationForms;
+        public StepNumber StepNumber { get; set; } = StepNumber.CompanyDetails;
         /// <summary>
         /// The status enums have no explicit initializer, so new requests start at each enum's zero
         /// value.

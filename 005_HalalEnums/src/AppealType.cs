@@ -13,5 +13,7 @@ namespace Halal.Enums
         CertificateWithdrawn = 3,
         [DescriptionAnnotation("Certificate Cancelled", "Certificate Cancelled")]
         CertificateCancelled = 4,
+        [DescriptionAnnotation("Appeal No", "Appeal No")]
+        AppealNo = 5,
     }
 }

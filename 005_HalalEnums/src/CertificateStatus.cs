@@ -1,7 +1,7 @@
 namespace Halal.Enums
 {
     /// <summary>
-    /// Starts at 1. The remaining statuses count up, with Withdrawn at 7.
+    /// Starts at 1. The remaining statuses count up, with NotHaveCertificate at 8.
     /// </summary>
     public enum CertificateStatus
     {
@@ -18,6 +18,8 @@ namespace Halal.Enums
         [DescriptionAnnotation("Canceled", "Canceled")]
         Canceled,
         [DescriptionAnnotation("Withdrawn", "Withdrawn")]
-        Withdrawn
+        Withdrawn,
+        [DescriptionAnnotation("Not Have Certificate", "Not Have Certificate")]
+        NotHaveCertificate
     }
 }

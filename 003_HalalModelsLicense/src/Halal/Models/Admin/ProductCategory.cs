@@ -1,0 +1,6 @@
+namespace Halal.Models.Admin
+{
+    public class ProductCategory : BaseModel
+    {
+    }
+}

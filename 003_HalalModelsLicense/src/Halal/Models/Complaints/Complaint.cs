@@ -1,0 +1,6 @@
+namespace Halal.Models.Complaints
+{
+    public class Complaint : BaseModel
+    {
+    }
+}

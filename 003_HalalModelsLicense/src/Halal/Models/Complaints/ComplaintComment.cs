@@ -1,0 +1,6 @@
+namespace Halal.Models.Complaints
+{
+    public class ComplaintComment : BaseModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Halal.Models.Consumer
+{
+    public class Company : BaseModel
+    {
+    }
+}

@@ -1,0 +1,7 @@
+namespace Halal.Models.Interfaces
+{
+    public interface IActive
+    {
+        bool IsActive { get; set; }
+    }
+}

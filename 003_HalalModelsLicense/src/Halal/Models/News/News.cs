@@ -1,0 +1,6 @@
+namespace Halal.Models.News
+{
+    public class News : BaseModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Halal.Models.Notifications
+{
+    public class Notification : BaseModel
+    {
+    }
+}

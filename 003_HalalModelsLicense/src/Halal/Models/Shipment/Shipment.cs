@@ -1,0 +1,6 @@
+namespace Halal.Models.Shipment
+{
+    public class Shipment : BaseModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace Halal.Models
+{
+    public class ShipmentRegularRequestEmployee : BaseModel
+    {
+    }
+}

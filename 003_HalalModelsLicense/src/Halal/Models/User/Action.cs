@@ -1,0 +1,12 @@
+using Halal.Models.Interfaces;
+
+namespace Halal.Models.User
+{
+    public class Action : BaseModel, IActive
+    {
+        public string NameEnglish { get; set; }
+        public string NameArabic { get; set; }
+        public string Code { get; set; }
+        public bool IsActive { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace Halal.Models.User
+{
+    public class Token : BaseModel
+    {
+    }
+}

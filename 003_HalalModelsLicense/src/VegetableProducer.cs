@@ -1,0 +1,6 @@
+namespace Halal.Models.License
+{
+    public class VegetableProducer : BaseModel
+    {
+    }
+}
