@@ -74,9 +74,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 1,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Country, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Country, Language.ARABIC),
-                Code = ModuleEnum.Country.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Countries, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Countries, Language.Arabic),
+                Code = ModuleEnum.Countries.ToString(),
                 IsActive = true,
                 Url = "/admin/country",
                 Icon = "fa fa-flag",
@@ -86,9 +86,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 2,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Employee, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Employee, Language.ARABIC),
-                Code = ModuleEnum.Employee.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Employees, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Employees, Language.Arabic),
+                Code = ModuleEnum.Employees.ToString(),
                 IsActive = true,
                 Url = "/admin/employee",
                 Icon = "fa fa-group",
@@ -99,9 +99,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 3,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Consumer, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Consumer, Language.ARABIC),
-                Code = ModuleEnum.Consumer.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Clients, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Clients, Language.Arabic),
+                Code = ModuleEnum.Clients.ToString(),
                 IsActive = true,
                 Url = "/consumer/index",
                 Icon = "fa fa-group",
@@ -111,8 +111,8 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 4,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Configuration, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Configuration, Language.ARABIC),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Configuration, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Configuration, Language.Arabic),
                 Code = ModuleEnum.Configuration.ToString(),
                 IsActive = true,
                 Url = "/admin/configration",
@@ -123,9 +123,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 5,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Role, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Role, Language.ARABIC),
-                Code = ModuleEnum.Role.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Roles, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Roles, Language.Arabic),
+                Code = ModuleEnum.Roles.ToString(),
                 IsActive = true,
                 Url = "/admin/role",
                 Icon = "fa fa fa-cog fa-spin",
@@ -136,9 +136,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 6,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.License, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.License, Language.ARABIC),
-                Code = ModuleEnum.License.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Requests, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Requests, Language.Arabic),
+                Code = ModuleEnum.Requests.ToString(),
                 IsActive = true,
                 Url = "/request/index",
                 Icon = "fa fa-file-text'",
@@ -148,9 +148,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 7,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Payment, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Payment, Language.ARABIC),
-                Code = ModuleEnum.Payment.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.ReviewPaymentReceipt, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.ReviewPaymentReceipt, Language.Arabic),
+                Code = ModuleEnum.ReviewPaymentReceipt.ToString(),
                 IsActive = true,
                 Url = "/payment/index",
                 Icon = "fa fa-pencil-square-o",
@@ -160,9 +160,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 8,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Contract, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Contract, Language.ARABIC),
-                Code = ModuleEnum.Contract.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Agreements, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Agreements, Language.Arabic),
+                Code = ModuleEnum.Agreements.ToString(),
                 IsActive = true,
                 Url = "/agreement/index",
                 Icon = "fa fa-handshake-o",
@@ -171,9 +171,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 9,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.AuditPlan, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.AuditPlan, Language.ARABIC),
-                Code = ModuleEnum.AuditPlan.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.AuditPlans, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.AuditPlans, Language.Arabic),
+                Code = ModuleEnum.AuditPlans.ToString(),
                 IsActive = true,
                 Url = "/audit-plan/index",
                 Icon = "fa fa-paper-plane",
@@ -183,9 +183,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 10,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Complaints, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Complaints, Language.ARABIC),
-                Code = ModuleEnum.Complaints.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.DecisionCommittee, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.DecisionCommittee, Language.Arabic),
+                Code = ModuleEnum.DecisionCommittee.ToString(),
                 IsActive = true,
                 Url = "/admin/country",
                 Icon = "fa fa-comments",
@@ -195,9 +195,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 11,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Certificate, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Certificate, Language.ARABIC),
-                Code = ModuleEnum.Certificate.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.HalalCertificates, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.HalalCertificates, Language.Arabic),
+                Code = ModuleEnum.HalalCertificates.ToString(),
                 IsActive = true,
                 Url = "/certificate/index",
                 Icon = "fa fa-certificate",
@@ -206,9 +206,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 12,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Complaint, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Complaint, Language.ARABIC),
-                Code = ModuleEnum.Complaint.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Complaints, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Complaints, Language.Arabic),
+                Code = ModuleEnum.Complaints.ToString(),
                 IsActive = true,
                 Url = "/complaint/index",
                 Icon = "fa fa-envelope",
@@ -218,9 +218,9 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 13,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.SurveillanceAudit, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.SurveillanceAudit, Language.ARABIC),
-                Code = ModuleEnum.SurveillanceAudit.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Surveillance, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Surveillance, Language.Arabic),
+                Code = ModuleEnum.Surveillance.ToString(),
                 IsActive = true,
                 Url = "/surveillance/index",
                 Icon = "fa fa-envelope",
@@ -231,8 +231,8 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 14,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.SurveillanceAuditPlan, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.SurveillanceAuditPlan, Language.ARABIC),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.SurveillanceAuditPlan, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.SurveillanceAuditPlan, Language.Arabic),
                 Code = ModuleEnum.SurveillanceAuditPlan.ToString(),
                 IsActive = true,
                 Url = "/Surveillance-audit-plan",
@@ -243,8 +243,8 @@ namespace Halal.Data
             modules.Add(new Module
             {
                 ID = 15,
-                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.RequestDocuments, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.RequestDocuments, Language.ARABIC),
+                NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.RequestDocuments, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.RequestDocuments, Language.Arabic),
                 Code = ModuleEnum.RequestDocuments.ToString(),
                 IsActive = true,
                 Url = "/request-documents",
@@ -272,9 +272,9 @@ namespace Halal.Data
             roles.Add(new Role
             {
                 ID = 1,
-                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.Admin, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.Admin, Language.ARABIC),
-                Code = RoleEnum.Admin.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.SuperAdmin, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.SuperAdmin, Language.Arabic),
+                Code = RoleEnum.SuperAdmin.ToString(),
                 IsActive = true,
                 RedirectUrl= "/request/index",
             });
@@ -282,9 +282,9 @@ namespace Halal.Data
             roles.Add(new Role
             {
                 ID = 2,
-                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.Manager, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.Manager, Language.ARABIC),
-                Code = RoleEnum.Manager.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.RegistrationLicensingAdmin, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.RegistrationLicensingAdmin, Language.Arabic),
+                Code = RoleEnum.RegistrationLicensingAdmin.ToString(),
                 IsActive = true,
                 RedirectUrl = "/request/index",
             });
@@ -292,9 +292,9 @@ namespace Halal.Data
             roles.Add(new Role
             {
                 ID = 3,
-                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.Committee, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.Committee, Language.ARABIC),
-                Code = RoleEnum.Committee.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.AuditAdmin, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.AuditAdmin, Language.Arabic),
+                Code = RoleEnum.AuditAdmin.ToString(),
                 IsActive = true,
                 RedirectUrl = "/request/index",
             });
@@ -302,36 +302,36 @@ namespace Halal.Data
             roles.Add(new Role
             {
                 ID = 4,
-                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.Applicant, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.Applicant, Language.ARABIC),
-                Code = RoleEnum.Applicant.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.DecisionCommitteeAdmin, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.DecisionCommitteeAdmin, Language.Arabic),
+                Code = RoleEnum.DecisionCommitteeAdmin.ToString(),
                 IsActive = true,
                 RedirectUrl = "/request/index",
             });
             roles.Add(new Role
             {
                 ID = 5,
-                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.Finance, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.Finance, Language.ARABIC),
-                Code = RoleEnum.Finance.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.RegistrationLicensingStaff, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.RegistrationLicensingStaff, Language.Arabic),
+                Code = RoleEnum.RegistrationLicensingStaff.ToString(),
                 IsActive = true,
                 RedirectUrl = "/request/index",
             });
             roles.Add(new Role
             {
                 ID = 6,
-                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.CFO, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.CFO, Language.ARABIC),
-                Code = RoleEnum.CFO.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.AuditStaff, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.AuditStaff, Language.Arabic),
+                Code = RoleEnum.AuditStaff.ToString(),
                 IsActive = true,
                 RedirectUrl = "/request/index",
             });
             roles.Add(new Role
             {
                 ID = 7,
-                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.Auditor, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.Auditor, Language.ARABIC),
-                Code = RoleEnum.Auditor.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.DecisionCommitteeStaff, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.DecisionCommitteeStaff, Language.Arabic),
+                Code = RoleEnum.DecisionCommitteeStaff.ToString(),
                 IsActive = true,
                 RedirectUrl = "/request/index",
             });
@@ -339,18 +339,18 @@ namespace Halal.Data
             roles.Add(new Role
             {
                 ID = 8,
-                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.FamAdmin, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.FamAdmin, Language.ARABIC),
-                Code = RoleEnum.FamAdmin.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.Consumer, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.Consumer, Language.Arabic),
+                Code = RoleEnum.Consumer.ToString(),
                 IsActive = true,
                 RedirectUrl = "/request",
             });
             roles.Add(new Role
             {
                 ID = 9,
-                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.LogisticTech, Language.ENGLISH),
-                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.LogisticTech, Language.ARABIC),
-                Code = RoleEnum.LogisticTech.ToString(),
+                NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.FinancialStaff, Language.English),
+                NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.FinancialStaff, Language.Arabic),
+                Code = RoleEnum.FinancialStaff.ToString(),
                 IsActive = true,
                 RedirectUrl = "/financial",
             });
@@ -378,8 +378,8 @@ namespace Halal.Data
                 actions.Add(new Action
                 {
                     ID = (int)action,
-                    NameEnglish = DescriptionAnnotation.GetDescription(action, Language.ENGLISH),
-                    NameArabic = DescriptionAnnotation.GetDescription(action, Language.ARABIC),
+                    NameEnglish = DescriptionAnnotation.GetDescription(action, Language.English),
+                    NameArabic = DescriptionAnnotation.GetDescription(action, Language.Arabic),
                     Code = action.ToString(),
                     IsActive = true
                 });
@@ -403,21 +403,21 @@ namespace Halal.Data
             var certificateTypes = new List<CertificateType>
             {
                     new CertificateType{Code="PartOne",Specifications="LORRERIA.FD/GSO2055-1:2015",IsActive=true,
-                    NameArabic= "المنتجات الحلال - الجزء الأول: المتطلبات العامة للأغذية الحلال (GSO 2055-1: 2015)",NameEnglish="Halal products - Part one: General Requirements for Halal Food (GSO 2055-1:2015)", CompanyType= CompanyType.BusinessCertificate},
+                    NameArabic= "المنتجات الحلال - الجزء الأول: المتطلبات العامة للأغذية الحلال (GSO 2055-1: 2015)",NameEnglish="Halal products - Part one: General Requirements for Halal Food (GSO 2055-1:2015)", CompanyType= CompanyType.Regular},
 
                     new CertificateType{Code="PartFour",Specifications="LORRERIA.FD/GSO2055-4:2015",IsActive=true,
-                    NameArabic= "المنتجات الحلال – الجزء الرابع : المتطلبات لمستحضرات التجميل و العناية الشخصية (GSO 2055-4:2014)",NameEnglish= "Halal Products- Part four: Requirements for Cosmetics & Personal Care (GSO 2055- 4:2014)",CompanyType= CompanyType.BusinessCertificate },
+                    NameArabic= "المنتجات الحلال – الجزء الرابع : المتطلبات لمستحضرات التجميل و العناية الشخصية (GSO 2055-4:2014)",NameEnglish= "Halal Products- Part four: Requirements for Cosmetics & Personal Care (GSO 2055- 4:2014)",CompanyType= CompanyType.Regular },
 
                     new CertificateType{Code="AnimalSlaughtering",Specifications="LORRERIA.FD/GSO993:2015",IsActive=true,
-                    NameArabic= "شهادة الذبح الحلال – (اشتراطات تذكية الحيوان طبقا  للأحكام الإسلامية (GSO 993: 2015)",NameEnglish="Animal Slaughtering Requirements according to Islamic Rules (GSO 993 :2015)",CompanyType= CompanyType.BusinessCertificate},
+                    NameArabic= "شهادة الذبح الحلال – (اشتراطات تذكية الحيوان طبقا  للأحكام الإسلامية (GSO 993: 2015)",NameEnglish="Animal Slaughtering Requirements according to Islamic Rules (GSO 993 :2015)",CompanyType= CompanyType.Regular},
 
                     new CertificateType{Code="Other",Specifications="",IsActive=true,
-                    NameArabic= "أخرى",NameEnglish="Other", CompanyType= CompanyType.BusinessCertificate},
+                    NameArabic= "أخرى",NameEnglish="Other", CompanyType= CompanyType.Regular},
 
                     new CertificateType{Code="PartTwo",Specifications="LORRERIA.FD/GSO2055-2:2015",IsActive=true,
                     NameArabic= "المنتجات الحلال – الجزء الثاني : الاشتراطات العامة لجهات اصدار شهادات الحلال (GSO 2055-2:2015)",
                     NameEnglish="Halal products: General Requirements for Halal Certification Bodies (GSO 2055-2:2015)",
-                CompanyType= CompanyType.VerificationCertificate}
+                CompanyType= CompanyType.Recognition}
             };
 
             foreach (var certificateType in certificateTypes)

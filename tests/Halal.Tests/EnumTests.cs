@@ -1,27 +1,13 @@
 using System;
 using Halal.Enums;
 using Halal.Helpers;
-using Microsoft.AspNetCore.Http;
 using Xunit;
 
 namespace Halal.Tests
 {
-    /// <summary>
-    /// Sets the current request as the web host does, and clears it after each test.
-    /// </summary>
     public class EnumTests : IDisposable
     {
-        private static void SetRequest(string language)
-        {
-            var context = new DefaultHttpContext();
-            if (language != null)
-            {
-                context.Request.Headers["Language"] = language;
-            }
-            new HttpContextAccessor().HttpContext = context;
-        }
-
-        public void Dispose() => new HttpContextAccessor().HttpContext = null;
+        public void Dispose() => TestRequest.Clear();
 
         [Fact]
         public void DescriptionFollowsTheLanguageAndFallsBack()
@@ -37,7 +23,7 @@ namespace Halal.Tests
         [Fact]
         public void DescriptionTakesTheLanguageFromTheRequestHeader()
         {
-            SetRequest("ar");
+            TestRequest.Set("ar");
             Assert.Equal("لجنة القرار", DescriptionAnnotation.GetDescription(DivisionEnum.DecisionCommittee));
         }
 
@@ -47,7 +33,7 @@ namespace Halal.Tests
         [InlineData(null, Language.English)]
         public void CurrentLanguageIsArabicOnlyForTheArHeader(string header, Language expected)
         {
-            SetRequest(header);
+            TestRequest.Set(header);
             Assert.Equal(expected, LanguageHelper.GetCurrentLanguage());
         }
 

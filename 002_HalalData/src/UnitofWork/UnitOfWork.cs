@@ -18,9 +18,9 @@ namespace Halal.Data.UnitofWork
         public int UserID { get; set; }
         public int RoleID { get; set; }
 
-        public Language Language { get; set; } = Language.EN;
+        public Language Language { get; set; } = Language.English;
 
-        public bool IsArabic => Language == Language.AR ? true : false;
+        public bool IsArabic => Language == Language.Arabic ? true : false;
 
         public Entities Context => _dbContext;
 

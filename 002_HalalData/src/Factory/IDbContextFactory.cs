@@ -1,0 +1,7 @@
+namespace Halal.Data.Factory
+{
+    public interface IDbContextFactory
+    {
+        Entities GetDbContext();
+    }
+}
