@@ -27,7 +27,7 @@ namespace Halal.Data.UnitofWork
         public UnitOfWork(IDbContextFactory dbContextFactory)
         {
             // This runs before the context is created. Any failure is logged and swallowed, so
-            // UserID and RoleID keep 0 and Language keeps EN.
+            // UserID and RoleID keep 0 and Language keeps English.
             SetUserIDAndBranchID();
             _dbContext = dbContextFactory.GetDbContext();
         }
