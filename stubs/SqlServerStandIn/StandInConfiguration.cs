@@ -17,7 +17,7 @@ namespace Halal.Stubs.SqlServerStandIn
         /// The SQL Server version that SqlClient connections are taken to be, so that no server is
         /// contacted to ask.
         /// </summary>
-        public const string SqlServerManifestToken = "2012";
+        private const string SqlServerManifestToken = "2012";
 
         public StandInConfiguration()
         {
