@@ -18,8 +18,7 @@ namespace Halal.Data
     {
         /// <summary>
         /// Runs each seed step in a fixed order against one context. No SaveChanges is called here,
-        /// so nothing is written until the caller saves. PopulateModules and PopulateActions are
-        /// not called from here, so their data is not seeded by this method.
+        /// so nothing is written until the caller saves.
         /// </summary>
         public void SeedData(Entities context)
         {
@@ -30,6 +29,8 @@ namespace Halal.Data
             this.PopulateTimeScale(context);
             this.PopulateSystemConfiguration(context);
             this.PopulateRoles(context);
+            this.PopulateModules(context);
+            this.PopulateActions(context);
         }
 
         private void PopulateCertificateCompanies(Entities context)

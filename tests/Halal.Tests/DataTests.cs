@@ -72,6 +72,33 @@ namespace Halal.Tests
                 Assert.Equal(9, roles.Count);
                 Assert.All(roles, r => Assert.Equal(r.Code, ((RoleEnum)r.ID).ToString()));
                 Assert.True(RoleHelper.IsSuperAdmin(roles.Single(r => r.Code == nameof(RoleEnum.SuperAdmin)).ID));
+                var modules = context.Modules.ToList();
+                Assert.Equal(15, modules.Count);
+                Assert.All(modules, m => Assert.Equal(m.Code, ((ModuleEnum)m.ID).ToString()));
+                var actions = context.Actions.ToList();
+                Assert.Equal(31, actions.Count);
+                Assert.All(actions, a => Assert.Equal(a.Code, ((ActionEnum)a.ID).ToString()));
+            }
+        }
+
+        [Fact]
+        public void SeedingSavedByTheContextItselfKeepsDatesValidForSqlServer()
+        {
+            for (int i = 0; i < 2; i++)
+            {
+                using (var context = new Entities())
+                {
+                    new DataSeeder().SeedData(context);
+                    context.SaveChanges();
+                }
+            }
+
+            using (var context = new Entities())
+            {
+                var rows = new IEnumerable<BaseModel>[] { context.BusinessCondition, context.Sectors, context.CertificateTypes, context.CertificateCompanies,
+                    context.TimeScales, context.SystemConfigurations, context.Roles, context.Modules, context.Actions }.SelectMany(r => r).ToList();
+                Assert.NotEmpty(rows);
+                Assert.All(rows, r => Assert.True(r.CreatedDate >= System.Data.SqlTypes.SqlDateTime.MinValue.Value));
             }
         }
 
