@@ -95,7 +95,9 @@ namespace Halal.Logger
 
         private log4net.ILog CreateLogger()
         {
-            var log = LogManager.GetLogger(_loggerName);
+            // Each instance keeps its own hierarchy, so the logger and its appender are released
+            // with the instance instead of staying in log4net's global one.
+            var log = new log4net.Core.LogImpl(new log4net.Repository.Hierarchy.Hierarchy().GetLogger(_loggerName));
             // Level and appenders are set on the hierarchy logger directly, so no XML
             // configuration is needed.
             var theLogger = log.Logger as log4net.Repository.Hierarchy.Logger;

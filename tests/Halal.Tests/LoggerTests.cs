@@ -31,6 +31,8 @@ namespace Halal.Tests
             Assert.Contains("INFO", text);
             Assert.Contains("System.InvalidOperationException: boom", text);
             Assert.DoesNotContain("second logger", text);
+            Assert.DoesNotContain(log4net.LogManager.GetCurrentLoggers(typeof(LoggerFactory).Assembly),
+                l => l.Logger.Name.StartsWith(name));
         }
 
         [Fact]
