@@ -6,25 +6,25 @@ namespace Halal.Enums
     /// </summary>
     public enum AttachmentType
     {
-        [DescriptionAnnotation("Previous Audit", "نتائج تدقيق سابق")]
+        [DescriptionAnnotation("نتائج تدقيق سابق", "Previous Audit")]
         PreviousAudit,
-        [DescriptionAnnotation("Operations Details", "تفاصيل العمليات")]
+        [DescriptionAnnotation("تفاصيل العمليات", "Operations Details")]
         OperationsDetails,
-        [DescriptionAnnotation("Scope", "النطاق")]
+        [DescriptionAnnotation("النطاق", "Scope")]
         Scope,
-        [DescriptionAnnotation("Payment Invoice 1 ", "فاتورة الدفع 1")]
+        [DescriptionAnnotation("فاتورة الدفع 1", "Payment Invoice 1 ")]
         Payment1,
-        [DescriptionAnnotation("Payment Invoice 2", "فاتورة الدفع 2")]
+        [DescriptionAnnotation("فاتورة الدفع 2", "Payment Invoice 2")]
         Payment2,
-        [DescriptionAnnotation("Payment Invoice 3", "فاتورة الدفع 3")]
+        [DescriptionAnnotation("فاتورة الدفع 3", "Payment Invoice 3")]
         Payment3,
         /// <summary>
         /// Members after this one take 8, 9 and so on. Inserting a member earlier shifts all of the
         /// later values.
         /// </summary>
-        [DescriptionAnnotation("Regular Document", "متطلبات إصدار شهادة حلال للمنشأت")]
+        [DescriptionAnnotation("متطلبات إصدار شهادة حلال للمنشأت", "Regular Document")]
         RegularDocument = 7,
-        [DescriptionAnnotation("Recognition Document", "متطلبات إصدار شهادة حلال للجهات المانحه")]
+        [DescriptionAnnotation("متطلبات إصدار شهادة حلال للجهات المانحه", "Recognition Document")]
         RecognitionDocument,
         [DescriptionAnnotation("عرض مالي ", "Financial Offer")]
         StaffFinancialOffer,
@@ -50,7 +50,7 @@ namespace Halal.Enums
         RawMaterials,
         [DescriptionAnnotation("ملفات الطعن", "Appeal Documents")]
         AppealDocuments,
-        [DescriptionAnnotation("Payment Invoice 4", "فاتورة الدفع 4")]
+        [DescriptionAnnotation("فاتورة الدفع 4", "Payment Invoice 4")]
         AppealPayment,
         [DescriptionAnnotation("عمولة المركز", "Center Commission")]
         CenterCommission,
@@ -64,9 +64,9 @@ namespace Halal.Enums
         RejectionLetter,
         [DescriptionAnnotation("اتفاقية الخدمات الإضافية", "Extra Service Agreement")]
         ExtraServiceAgreement,
-        [DescriptionAnnotation("Payment Halal Logo", "فاتورة الدفع شعار الحلال")]
+        [DescriptionAnnotation("فاتورة الدفع شعار الحلال", "Payment Halal Logo")]
         HalalLogoPayment,
-        [DescriptionAnnotation("Payment Halal Logo", "فاتورة الدفع شعار الحلال")]
+        [DescriptionAnnotation("فاتورة الدفع شهادة الإرسالية", "Payment Shipment Certificate")]
         ShipmentCertificatePayment,
         [DescriptionAnnotation("شهادة حلال ", "Signed Halal Certificate")]
         SignedHalalCertificate

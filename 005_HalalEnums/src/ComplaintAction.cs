@@ -19,7 +19,7 @@ namespace Halal.Enums
         [DescriptionAnnotation("UnAssign Employee", "UnAssign Employee")]
         UnAssignEmployee = 6,
         [DescriptionAnnotation("Review", "Review")]
-        Review = 6,
+        Review = 9,
         [DescriptionAnnotation("Submit To Decision Committee", "Submit To Decision Committee")]
         SubmitToDecisionCommittee = 7,
         [DescriptionAnnotation("Final Decision", "Final Decision")]

@@ -5,11 +5,11 @@ namespace Halal.Enums
     /// </summary>
     public enum Compliance
     {
-        [DescriptionAnnotation("Yes", "نعم")]
+        [DescriptionAnnotation("نعم", "Yes")]
         Yes = 0,
-        [DescriptionAnnotation("No", "لا")]
+        [DescriptionAnnotation("لا", "No")]
         No = 1,
-        [DescriptionAnnotation("Not Avaliable", "غير متوفر ")]
-        NA = 1,
+        [DescriptionAnnotation("غير متوفر ", "Not Avaliable")]
+        NA = 2,
     }
 }

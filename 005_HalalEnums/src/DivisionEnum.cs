@@ -61,7 +61,8 @@ namespace Halal.Enums
             StaffRequiredAction.ReviewSurveillancePayment,
             StaffRequiredAction.ReviewCommissionPayment,
             StaffRequiredAction.ReviewProductCertificatePayment,
-            StaffRequiredAction.ReviewHalalLogoPayment)]
+            StaffRequiredAction.ReviewHalalLogoPayment,
+            StaffRequiredAction.ReviewRequestModificationPayment)]
         Financial
     }
 }

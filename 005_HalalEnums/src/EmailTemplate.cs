@@ -15,11 +15,11 @@ namespace Halal.Enums
         [DescriptionAnnotation("ConsumerVerificationRequest", "ConsumerVerificationRequest")]
         ConsumerVerificationRequest = 3,
 
-        [DescriptionAnnotation("ConsumerVerificationRequest", "ConsumerVerificationRequest")]
+        [DescriptionAnnotation("ConsumerVerificationDone", "ConsumerVerificationDone")]
         ConsumerVerificationDone = 4,
 
         [DescriptionAnnotation("ConsumerPasswordChanged", "ConsumerPasswordChanged")]
-        ConsumerPasswordChanged = 4,
+        ConsumerPasswordChanged = 5,
 
     }
 }

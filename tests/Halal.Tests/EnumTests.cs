@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Halal.Enums;
 using Halal.Helpers;
 using Xunit;
@@ -18,6 +19,19 @@ namespace Halal.Tests
             Assert.Equal("None", DescriptionAnnotation.GetDescription(AppealConsumerAction.None, Language.English));
             Assert.Equal("42", DescriptionAnnotation.GetDescription((DivisionEnum)42, Language.English));
             Assert.Equal("", DescriptionAnnotation.GetDescription(null, Language.English));
+        }
+
+        [Fact]
+        public void EachMemberKeepsItsOwnValueAndLabels()
+        {
+            foreach (Type type in new[] { typeof(ComplaintAction), typeof(Compliance), typeof(EmailTemplate) })
+            {
+                Assert.Equal(Enum.GetNames(type).Length, Enum.GetValues(type).Cast<object>().Distinct().Count());
+            }
+            Assert.Equal("نعم", DescriptionAnnotation.GetDescription(Compliance.Yes, Language.Arabic));
+            Assert.Equal("Not Avaliable", DescriptionAnnotation.GetDescription(Compliance.NA, Language.English));
+            Assert.NotEqual(DescriptionAnnotation.GetDescription(AttachmentType.HalalLogoPayment, Language.English),
+                DescriptionAnnotation.GetDescription(AttachmentType.ShipmentCertificatePayment, Language.English));
         }
 
         [Fact]
