@@ -142,7 +142,7 @@ namespace Halal.Data
                 Code = ModuleEnum.Requests.ToString(),
                 IsActive = true,
                 Url = "/request/index",
-                Icon = "fa fa-file-text'",
+                Icon = "fa fa-file-text",
                 DisplayOrder = 1
             });
 
