@@ -5,7 +5,6 @@ using System.Globalization;
 using System.IO;
 using System.Text;
 using System.Threading;
-using log4net;
 using log4net.Appender;
 using log4net.Layout;
 
