@@ -19,22 +19,15 @@ namespace Halal.Data.Helpers
                     paramList.Add(new SqlParameter("@" + param.Key, param.Value));
                 }
 
-                var paramString = string.Join(",", paramList.ToArray().Select(x => x.ParameterName));
-
                 if (paramList.Count == 0)
                 {
-                    var data = context.Database.SqlQuery<T>(storedName).AsEnumerable().ToList();
-                    return data;
+                    return context.Database.SqlQuery<T>(storedName).AsEnumerable().ToList();
                 }
-                object[] sqlParameters = paramList.ToArray();
-
-                var obj = context.Database.SqlQuery<T>(
-                            string.Format("{0} {1}", storedName, string.Join(",", paramList.ToArray().Select(x => x.ParameterName))),
-                            sqlParameters);
 
                 // ToList runs the query before the using block disposes the context.
-                var retObj = obj.AsEnumerable().ToList();
-                return retObj;
+                return context.Database.SqlQuery<T>(
+                            string.Format("{0} {1}", storedName, string.Join(",", paramList.ToArray().Select(x => x.ParameterName))),
+                            paramList.ToArray()).AsEnumerable().ToList();
             }
         }
 
@@ -44,8 +37,7 @@ namespace Halal.Data.Helpers
         /// </summary>
         public static DataTable GetDataTable<T>(string storedName, Dictionary<string, object> parameters) where T : new()
         {
-            var data = ExcuteStored<T>(storedName, parameters);
-            return (ToDataTable(data));
+            return ToDataTable(ExcuteStored<T>(storedName, parameters));
         }
 
         /// <summary>
@@ -62,8 +54,6 @@ namespace Halal.Data.Helpers
                 {
                     paramList.Add(new SqlParameter("@" + param.Key, param.Value));
                 }
-
-                var paramString = string.Join(",", paramList.ToArray().Select(x => x.ParameterName));
 
                 context.Database.ExecuteSqlCommand(string.Format("{0} {1}", storedName, string.Join(",", paramList.ToArray().Select(x => x.ParameterName))),
                   paramList.ToArray());
