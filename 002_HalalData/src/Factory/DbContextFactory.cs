@@ -1,5 +1,3 @@
-using Halal.Data;
-
 namespace Halal.Data.Factory
 {
     public class DbContextFactory : IDbContextFactory
@@ -10,7 +8,7 @@ namespace Halal.Data.Factory
         private readonly Entities _context;
 
         public DbContextFactory() {
-            _context = _context ?? new Entities();
+            _context = new Entities();
         }
         public Entities GetDbContext()
         {

@@ -20,7 +20,7 @@ namespace Halal.Data.UnitofWork
 
         public Language Language { get; set; } = Language.English;
 
-        public bool IsArabic => Language == Language.Arabic ? true : false;
+        public bool IsArabic => Language == Language.Arabic;
 
         public Entities Context => _dbContext;
 
@@ -28,7 +28,7 @@ namespace Halal.Data.UnitofWork
         {
             // This runs before the context is created. Any failure is logged and swallowed, so
             // UserID and RoleID keep 0 and Language keeps English.
-            SetUserIDAndBranchID();
+            SetUserIDRoleIDAndLanguage();
             _dbContext = dbContextFactory.GetDbContext();
         }
 
@@ -41,8 +41,8 @@ namespace Halal.Data.UnitofWork
                 // and nothing is saved.
                 foreach (var item in _dbContext.ChangeTracker.Entries().Where(E => E.State == EntityState.Added).ToList())
                 {
-                    // If SetUserIDAndBranchID failed, UserID stays at 0, and new rows are stamped
-                    // with 0.
+                    // If SetUserIDRoleIDAndLanguage failed, UserID stays at 0, and new rows are
+                    // stamped with 0.
                     item.Property("CreatedBy").CurrentValue = this.UserID;
                     item.Property("CreatedDate").CurrentValue = DateTimeHelper.Now;
                 }
@@ -61,7 +61,7 @@ namespace Halal.Data.UnitofWork
             GC.SuppressFinalize(this);
         }
 
-        private void SetUserIDAndBranchID()
+        private void SetUserIDRoleIDAndLanguage()
         {
             try
             {
@@ -75,7 +75,7 @@ namespace Halal.Data.UnitofWork
             }
         }
 
-        public System.Data.Entity.DbContextTransaction BeginTransaction()
+        public DbContextTransaction BeginTransaction()
         {
             // An existing transaction is reused rather than nested. A caller that gets an outer
             // transaction back shares it, and disposing or committing it ends it for the outer
