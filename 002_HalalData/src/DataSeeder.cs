@@ -74,7 +74,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 1,
+                ID = (int)ModuleEnum.Countries,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Countries, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Countries, Language.Arabic),
                 Code = ModuleEnum.Countries.ToString(),
@@ -86,7 +86,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 2,
+                ID = (int)ModuleEnum.Employees,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Employees, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Employees, Language.Arabic),
                 Code = ModuleEnum.Employees.ToString(),
@@ -99,7 +99,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 3,
+                ID = (int)ModuleEnum.Clients,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Clients, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Clients, Language.Arabic),
                 Code = ModuleEnum.Clients.ToString(),
@@ -111,7 +111,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 4,
+                ID = (int)ModuleEnum.Configuration,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Configuration, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Configuration, Language.Arabic),
                 Code = ModuleEnum.Configuration.ToString(),
@@ -123,7 +123,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 5,
+                ID = (int)ModuleEnum.Roles,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Roles, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Roles, Language.Arabic),
                 Code = ModuleEnum.Roles.ToString(),
@@ -136,7 +136,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 6,
+                ID = (int)ModuleEnum.Requests,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Requests, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Requests, Language.Arabic),
                 Code = ModuleEnum.Requests.ToString(),
@@ -148,7 +148,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 7,
+                ID = (int)ModuleEnum.ReviewPaymentReceipt,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.ReviewPaymentReceipt, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.ReviewPaymentReceipt, Language.Arabic),
                 Code = ModuleEnum.ReviewPaymentReceipt.ToString(),
@@ -160,7 +160,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 8,
+                ID = (int)ModuleEnum.Agreements,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Agreements, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Agreements, Language.Arabic),
                 Code = ModuleEnum.Agreements.ToString(),
@@ -171,7 +171,7 @@ namespace Halal.Data
             });
             modules.Add(new Module
             {
-                ID = 9,
+                ID = (int)ModuleEnum.AuditPlans,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.AuditPlans, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.AuditPlans, Language.Arabic),
                 Code = ModuleEnum.AuditPlans.ToString(),
@@ -183,7 +183,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 10,
+                ID = (int)ModuleEnum.DecisionCommittee,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.DecisionCommittee, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.DecisionCommittee, Language.Arabic),
                 Code = ModuleEnum.DecisionCommittee.ToString(),
@@ -195,7 +195,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 11,
+                ID = (int)ModuleEnum.HalalCertificates,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.HalalCertificates, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.HalalCertificates, Language.Arabic),
                 Code = ModuleEnum.HalalCertificates.ToString(),
@@ -206,7 +206,7 @@ namespace Halal.Data
             });
             modules.Add(new Module
             {
-                ID = 12,
+                ID = (int)ModuleEnum.Complaints,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Complaints, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Complaints, Language.Arabic),
                 Code = ModuleEnum.Complaints.ToString(),
@@ -218,7 +218,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 13,
+                ID = (int)ModuleEnum.Surveillance,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.Surveillance, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.Surveillance, Language.Arabic),
                 Code = ModuleEnum.Surveillance.ToString(),
@@ -231,7 +231,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 14,
+                ID = (int)ModuleEnum.SurveillanceAuditPlan,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.SurveillanceAuditPlan, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.SurveillanceAuditPlan, Language.Arabic),
                 Code = ModuleEnum.SurveillanceAuditPlan.ToString(),
@@ -243,7 +243,7 @@ namespace Halal.Data
 
             modules.Add(new Module
             {
-                ID = 15,
+                ID = (int)ModuleEnum.RequestDocuments,
                 NameEnglish = DescriptionAnnotation.GetDescription(ModuleEnum.RequestDocuments, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(ModuleEnum.RequestDocuments, Language.Arabic),
                 Code = ModuleEnum.RequestDocuments.ToString(),
@@ -272,7 +272,7 @@ namespace Halal.Data
 
             roles.Add(new Role
             {
-                ID = 1,
+                ID = (int)RoleEnum.SuperAdmin,
                 NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.SuperAdmin, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.SuperAdmin, Language.Arabic),
                 Code = RoleEnum.SuperAdmin.ToString(),
@@ -282,7 +282,7 @@ namespace Halal.Data
 
             roles.Add(new Role
             {
-                ID = 2,
+                ID = (int)RoleEnum.RegistrationLicensingAdmin,
                 NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.RegistrationLicensingAdmin, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.RegistrationLicensingAdmin, Language.Arabic),
                 Code = RoleEnum.RegistrationLicensingAdmin.ToString(),
@@ -292,7 +292,7 @@ namespace Halal.Data
 
             roles.Add(new Role
             {
-                ID = 3,
+                ID = (int)RoleEnum.AuditAdmin,
                 NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.AuditAdmin, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.AuditAdmin, Language.Arabic),
                 Code = RoleEnum.AuditAdmin.ToString(),
@@ -302,7 +302,7 @@ namespace Halal.Data
 
             roles.Add(new Role
             {
-                ID = 4,
+                ID = (int)RoleEnum.DecisionCommitteeAdmin,
                 NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.DecisionCommitteeAdmin, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.DecisionCommitteeAdmin, Language.Arabic),
                 Code = RoleEnum.DecisionCommitteeAdmin.ToString(),
@@ -311,7 +311,7 @@ namespace Halal.Data
             });
             roles.Add(new Role
             {
-                ID = 5,
+                ID = (int)RoleEnum.RegistrationLicensingStaff,
                 NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.RegistrationLicensingStaff, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.RegistrationLicensingStaff, Language.Arabic),
                 Code = RoleEnum.RegistrationLicensingStaff.ToString(),
@@ -320,7 +320,7 @@ namespace Halal.Data
             });
             roles.Add(new Role
             {
-                ID = 6,
+                ID = (int)RoleEnum.AuditStaff,
                 NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.AuditStaff, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.AuditStaff, Language.Arabic),
                 Code = RoleEnum.AuditStaff.ToString(),
@@ -329,7 +329,7 @@ namespace Halal.Data
             });
             roles.Add(new Role
             {
-                ID = 7,
+                ID = (int)RoleEnum.DecisionCommitteeStaff,
                 NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.DecisionCommitteeStaff, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.DecisionCommitteeStaff, Language.Arabic),
                 Code = RoleEnum.DecisionCommitteeStaff.ToString(),
@@ -339,7 +339,7 @@ namespace Halal.Data
 
             roles.Add(new Role
             {
-                ID = 8,
+                ID = (int)RoleEnum.Consumer,
                 NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.Consumer, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.Consumer, Language.Arabic),
                 Code = RoleEnum.Consumer.ToString(),
@@ -348,7 +348,7 @@ namespace Halal.Data
             });
             roles.Add(new Role
             {
-                ID = 9,
+                ID = (int)RoleEnum.FinancialStaff,
                 NameEnglish = DescriptionAnnotation.GetDescription(RoleEnum.FinancialStaff, Language.English),
                 NameArabic = DescriptionAnnotation.GetDescription(RoleEnum.FinancialStaff, Language.Arabic),
                 Code = RoleEnum.FinancialStaff.ToString(),
@@ -513,30 +513,30 @@ namespace Halal.Data
         /// </summary>
         private void PopulateTimeScale(Entities context)
         {
-            var conditions = new List<TimeScale>();
+            var timeScales = new List<TimeScale>();
 
-            conditions.Add(new TimeScale
+            timeScales.Add(new TimeScale
             {
                 NameArabic = "تاريخ تطبيق النظام",
                 NameEnglish = "Implementation Date Of The System",
                 Code = "ImplementationDate"
             });
 
-            conditions.Add(new TimeScale
+            timeScales.Add(new TimeScale
             {
                 NameArabic = "لغة التدقيق",
                 NameEnglish = "Audit language",
                 Code = "AuditLanguage"
             });
 
-            conditions.Add(new TimeScale
+            timeScales.Add(new TimeScale
             {
                 NameArabic = "التدقيق السابق إن وجد",
                 NameEnglish = "Pre-audit(if applicable)",
                 Code = "Pre-audit"
             });
 
-            conditions.Add(new TimeScale
+            timeScales.Add(new TimeScale
             {
                 NameArabic = "تدقيق الشهادة",
                 NameEnglish = "Certification audit",
@@ -544,9 +544,9 @@ namespace Halal.Data
             });
 
 
-            foreach (var condition in conditions)
+            foreach (var timeScale in timeScales)
             {
-                context.TimeScales.AddOrUpdate(s => s.Code, new TimeScale[] { condition });
+                context.TimeScales.AddOrUpdate(s => s.Code, new TimeScale[] { timeScale });
             }
         }
 
@@ -677,9 +677,8 @@ namespace Halal.Data
         /// </summary>
         private List<T> ToList<T>()
         {
-            // Cast<T> unboxes each value from the Array that GetValues returns. The Select(x => x)
-            // passes values through unchanged.
-            return System.Enum.GetValues(typeof(T)).Cast<T>().Select(x => x).ToList();
+            // Cast<T> unboxes each value from the Array that GetValues returns.
+            return System.Enum.GetValues(typeof(T)).Cast<T>().ToList();
         }
     }
 }

@@ -15,8 +15,7 @@ namespace Halal.Data.Migrations
         {
             // Seed runs after every database update, so seeding must cope with rows that already
             // exist.
-            DataSeeder d = new DataSeeder();
-            d.SeedData(context);
+            new DataSeeder().SeedData(context);
         }
     }
 }
