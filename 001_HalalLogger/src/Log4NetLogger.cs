@@ -27,7 +27,7 @@ namespace Halal.Logger
             // A null or empty name falls back to the UTC hour and minute, e.g. "14-05-<guid>".
             if (string.IsNullOrEmpty(loggerName))
             {
-                _loggerName = $"{DateTime.UtcNow:HH-mm}" + "-" + _loggerId;
+                _loggerName = $"{DateTime.UtcNow:HH-mm}-{_loggerId}";
             }
             else
             {
@@ -153,8 +153,8 @@ namespace Halal.Logger
             // directory.
             string value = string.Empty;
             
-            string[] allKeys = ConfigurationManager.AppSettings.GetValues(key);
-            if (allKeys != null && allKeys.Length > 0)
+            string[] values = ConfigurationManager.AppSettings.GetValues(key);
+            if (values != null && values.Length > 0)
             {
                 value = ConfigurationManager.AppSettings[key];
             }

@@ -8,7 +8,7 @@ namespace Halal.Data.Migrations
         public override void Up()
         {
             // SQL Server will not alter a column that an index depends on. So this index is
-            // dropped first and recreated at 65, after CompanyManagerID becomes nullable.
+            // dropped first and recreated after CompanyManagerID becomes nullable.
             DropIndex("dbo.ShipmentSlaughterRequests", new[] { "CompanyManagerID" });
             CreateTable(
                 "dbo.OTP",

@@ -6,7 +6,7 @@ namespace Halal.Data.Migrations
     {
         public override void Up()
         {
-            // The index is dropped so UserID can be altered, then recreated at 228.
+            // The index is dropped so UserID can be altered, then recreated.
             DropIndex("dbo.OTP", new[] { "UserID" });
             // This fails if any OTP row still has a null UserID or code.
             AlterColumn("dbo.OTP", "UserID", c => c.Int(nullable: false));
